@@ -1,0 +1,5 @@
+using System.Reflection;
+
+[assembly: AssemblyTitle("NorvaTro.GarriLix")]
+
+[assembly: AssemblyVersion("11.4.585.0")]

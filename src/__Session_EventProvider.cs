@@ -1,0 +1,82 @@
+using System;
+
+namespace NorvaTro.GarriLix {
+    using System.Runtime.InteropServices;
+    using System.Collections;
+    using System.Reflection;
+
+    internal sealed partial class __Session_EventProvider : __Session_Event, IDisposable {
+        /// <summary>
+        /// Held weakly so this provider does not keep the COM container alive. Init reads it only
+        /// when the first handler is added.
+        /// </summary>
+        private System.WeakReference m_wkConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
+            // If the container has already been collected, Target is null and the lookup below
+            // fails.
+            System.Runtime.InteropServices.ComTypes.IConnectionPointContainer pConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target;
+            // IID of the outgoing interface whose connection point the container is asked for.
+            Guid IID_Session = new Guid(new byte[] {(byte)(0x82), (byte)(0x5e), (byte)(0xbb), (byte)(0x31), (byte)(0x72), (byte)(0x70), (byte)(0xf2), (byte)(0x49), (byte)(0xb4), (byte)(0x04), (byte)(0xf1), (byte)(0xd7), (byte)(0x5a), (byte)(0x55), (byte)(0x10), (byte)(0xc3)});
+            pConnectionPointContainer.FindConnectionPoint(ref IID_Session, out pConnectionPoint);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_InvalidMaterialsFolder(__Session_InvalidMaterialsFolderEventHandler value) {
+            lock (this) {
+                // The connection is opened lazily on the first add, and opened again after the
+                // last remove has closed it.
+                if (m_ConnectionPoint == null) Init();
+                __Session_SinkHelper _SinkHelper = new __Session_SinkHelper();
+                int cookie = 0;
+                // Each handler gets its own sink and its own Advise cookie, so removing one
+                // handler never cuts off another.
+                m_ConnectionPoint.Advise(_SinkHelper, out cookie);
+                _SinkHelper.m_dwCookie = cookie;
+                _SinkHelper.m_InvalidMaterialsFolderDelegate = value;
+                m_aEventSinkHelpers.Add(_SinkHelper);
+            }
+        }
+
+        public void remove_InvalidMaterialsFolder(__Session_InvalidMaterialsFolderEventHandler value) {
+            lock (this) {
+                // Null before any add, and again after the last handler closed the connection.
+                if (m_aEventSinkHelpers == null) return;
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++) {
+                    __Session_SinkHelper _SinkHelper = (__Session_SinkHelper) m_aEventSinkHelpers[index];
+                    // Only the first matching sink is removed. A handler added twice needs two
+                    // removals.
+                    if (_SinkHelper.m_InvalidMaterialsFolderDelegate != null && _SinkHelper.m_InvalidMaterialsFolderDelegate.Equals(value)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+                        // count was read before RemoveAt, so 1 means the list is now empty.
+                        // Releasing and nulling the connection point makes the next add call Init
+                        // again.
+                        if (count == 1) {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        return;
+                    }
+                }
+            }
+        }
+
+        public __Session_EventProvider(Object container) {
+            m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
+        }
+
+        public void Dispose() {
+            // Runs Finalize through reflection, then suppresses finalization so the collector does
+            // not run it a second time.
+            typeof(__Session_EventProvider).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
