@@ -340,5 +340,9 @@ namespace NorvaTro.GarriLix
     [DispId(1745027110)]
     public virtual extern void set_Notes(
       [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+    public virtual extern event __Simulator_DataChangedEventHandler DataChanged;
+
+    public virtual extern event __Simulator_NotesChangedEventHandler NotesChanged;
   }
 }

@@ -98,6 +98,7 @@ namespace NorvaTro.GarriLix
         public virtual extern Simulator NewSimulator();
         [DispId(0x6003001e), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool IsSimulatorNew([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        public virtual extern event __Session_InvalidMaterialsFolderEventHandler InvalidMaterialsFolder;
     }
 
     /// <summary>

@@ -28,4 +28,9 @@ namespace NorvaTro.GarriLix
     public interface _BagItem
     {
     }
+
+    [ComImport, Guid("3CB5119A-2799-441B-ACFD-049DF40063A4"), ClassInterface(ClassInterfaceType.None)]
+    public class BagItemClass : _BagItem, BagItem
+    {
+    }
 }

@@ -120,6 +120,124 @@ namespace NorvaTro.GarriLix
 		sytRsMinusRp = 111,
 	}
 
+	[ComImport]
+	[Guid("0CD9D3C6-4149-4614-A8C5-4DED1CB7B062")]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+	public interface _Substrate
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003000A)]
+		void Save();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003000B)]
+		void SaveAs([In, MarshalAs(UnmanagedType.BStr)] string SubstrateName, [In, Optional, DefaultParameterValue(false)] bool OKToOverwrite);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003000C)]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)]
+		double[] GetDataArray();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003000D)]
+		void SetDataArray([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] [In, Out] ref double[] Data);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(0x68030007)]
+		SubstrateDataTypePriority get_DataMode();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(0x68030007)]
+		void set_DataMode([In, Out] ref SubstrateDataTypePriority p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(0x68030006)]
+		double get_Thickness();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(0x68030006)]
+		void set_Thickness([In, Out] ref double p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030012)]
+		void CopyPointsToClipboard([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BOOL)] [In, Out] ref bool[] IsSelected);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030013)]
+		void CopySubstrateToClipboard();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030014)]
+		void DeletePoints([In, Out] ref int FirstPointNumber, [In, Out] ref int LastPointNumber);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030015)]
+		void DeleteMarkedRows([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BOOL)] [In, Out] ref bool[] IsSelected);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030016)]
+		void InsertRows([In, Out] ref int FirstPointNumber, [In, Out] ref int NumberOfRows);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030017)]
+		void PasteSubstrate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030018)]
+		void PasteSubstratePoints([In, Out] ref int CurrentPoint);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030019)]
+		void PerformLinearInterpolation();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001A)]
+		void FillInMissingData();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001B)]
+		void ConvertThickness([In] double NewThickness);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001C)]
+		bool Validate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001D)]
+		void DeleteAll();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001E)]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)]
+		double[] GetWavelengths();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001F)]
+		void GetInternalTransmittance([In, Out] ref double Wavelength, [In, Out] ref double InternalTransmittance);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030020)]
+		void DeleteWavelength([In, Out] ref double Wavelength);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030021)]
+		void AddInternalTransmittance([In, Out] ref double Wavelength, [In, Out] ref double InternalTransmittance);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030023)]
+		void DoMenu([In, Out] ref int ActionId);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030024)]
+		void ShowMe();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030025)]
+		void HideMe();
+	}
+
 	/// <summary>
 	/// The COM runtime implements this class, and every extern member forwards to it. The DispIds
 	/// and signatures must match the registered type library exactly, so don't reorder, renumber or
@@ -268,6 +386,16 @@ namespace NorvaTro.GarriLix
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(0x60030025)]
 		public extern virtual void HideMe();
+
+		public virtual extern event __Substrate_DataChangedEventHandler DataChanged;
+
+		public virtual extern event __Substrate_DataRowChangedEventHandler DataRowChanged;
+
+		public virtual extern event __Substrate_NotesChangedEventHandler NotesChanged;
+
+		public virtual extern event __Substrate_ThicknessChangedEventHandler ThicknessChanged;
+
+		public virtual extern event __Substrate_NameChangedEventHandler NameChanged;
 	}
 
 	[Guid("E7F51964-4C5D-4067-A74C-B57FB6EE2879")]
@@ -288,6 +416,21 @@ namespace NorvaTro.GarriLix
 		SubstrateThicknessMustBeGreaterThanZero = unchecked((int)0x8004090A),
 	}
 
+	[ComImport]
+	[Guid("DDB5E743-2121-496F-B223-717142001DD8")]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+	public interface _SubstrateIndex
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(0x68030000)]
+		double get_InternalDensity();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(0x68030000)]
+		void set_InternalDensity([In, Out] ref double p0);
+	}
+
 	/// <summary>
 	/// FCanCreate lets this class be instantiated with new. SubstrateClass and TableClass carry no
 	/// such flag here.
@@ -306,6 +449,138 @@ namespace NorvaTro.GarriLix
 		[SpecialName]
 		[DispId(0x68030000)]
 		public extern virtual void set_InternalDensity([In, Out] ref double p0);
+	}
+
+	[ComImport]
+	[Guid("C91CA018-5789-41AE-8AF0-818DB2CD6FF3")]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+	public interface _Table
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030009)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetParameter([In, Out] ref int Row);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003000A)]
+		void SetParameter([In, Out] ref int Row, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string NewValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003000B)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetValue([In, Out] ref int Row);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003000C)]
+		void SetValue([In, Out] ref int Row, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string NewValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003000D)]
+		void AddParameter([In, Out, MarshalAs(UnmanagedType.BStr)] ref string NewValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(0x68030002)]
+		int get_NumberOfColumns();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		[DispId(0x68030002)]
+		void set_NumberOfColumns([In, Out] ref int p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003000E)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetTableData([In, Out] ref int Column, [In, Out] ref int Row);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003000F)]
+		void SetTableData([In, Out] ref int Column, [In, Out] ref int Row, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Data);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030010)]
+		void AddTableData([In, Out] ref int Column, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Data);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030011)]
+		void DeleteRow([In, Out] ref int Row);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030012)]
+		void DeleteColumn([In, Out] ref int Column);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030013)]
+		double Interpolate([In, Out] ref double X, [In, Out] ref int Column);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030014)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetColumnTitle([In, Out] ref int Column);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030015)]
+		void SetColumnTitle([In, Out] ref int Column, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string NewTitle);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030016)]
+		void DisplayTable();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030017)]
+		void SaveAs([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Filename);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030018)]
+		void Save();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030019)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetColumnFormat([In, Out] ref int ColumnNumber);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001A)]
+		void SetColumnFormat([In, Out] ref int ColumnNumber, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string NewFormat);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001B)]
+		short GetColumnDataType([In, Out] ref int ColumnNumber);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001C)]
+		void SetColumnDataType([In, Out] ref int ColumnNumber, [In, Out] ref short NewDataType);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001D)]
+		void DoMenu([In, Out] ref int ActionId);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001E)]
+		void ShowMe();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6003001F)]
+		void DenyClose();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030020)]
+		void AllowClose();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030021)]
+		void HideMe();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030022)]
+		void SaveReferenceAs([In, Out] ref int ColumnNumber, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Filename);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030023)]
+		void AllowUserEdit();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030024)]
+		void DenyUserEdit();
 	}
 
 	[ComImport]
@@ -459,6 +734,28 @@ namespace NorvaTro.GarriLix
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(0x60030024)]
 		public extern virtual void DenyUserEdit();
+	}
+
+	[ComImport]
+	[Guid("59CC1B0E-F783-463E-A5C9-220EF0233693")]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+	public interface _TableCreator
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030001)]
+		void SetData([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] [In, Out] ref double[] X, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] [In, Out] ref double[] Y);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030002)]
+		void ComplexDataSet([MarshalAs(UnmanagedType.Interface)] [In, Out] ref ComplexDataSet Data);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030003)]
+		void ElectricField([MarshalAs(UnmanagedType.Interface)] [In, Out] ref ElectricField Data);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60030004)]
+		void Admittance([MarshalAs(UnmanagedType.Interface)] [In, Out] ref Admittance Data);
 	}
 
 	[ComImport]

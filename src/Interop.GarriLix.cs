@@ -77,7 +77,8 @@ internal sealed partial class __Stack_EventProvider : __Stack_Event, System.IDis
         this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_StackParametersChanged(__Stack_StackParametersChangedEventHandler value) {
+    public event __Stack_StackParametersChangedEventHandler StackParametersChanged {
+    add {
         // Add and remove both lock the provider itself, so a subscription change, including the
         // call to the engine, cannot interleave with another one.
         System.Threading.Monitor.Enter(this);
@@ -106,7 +107,7 @@ internal sealed partial class __Stack_EventProvider : __Stack_Event, System.IDis
         }
     }
 
-    public void remove_StackParametersChanged(__Stack_StackParametersChangedEventHandler value) {
+    remove {
         System.Threading.Monitor.Enter(this);
         try {
             // A null list means no handler is registered, so the removal is a no-op.
@@ -141,8 +142,10 @@ internal sealed partial class __Stack_EventProvider : __Stack_Event, System.IDis
             System.Threading.Monitor.Exit(this);
         }
     }
+    }
 
-    public void add_StackChanged(__Stack_StackChangedEventHandler value) {
+    public event __Stack_StackChangedEventHandler StackChanged {
+    add {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_ConnectionPoint == null)) {
@@ -160,7 +163,7 @@ internal sealed partial class __Stack_EventProvider : __Stack_Event, System.IDis
         }
     }
 
-    public void remove_StackChanged(__Stack_StackChangedEventHandler value) {
+    remove {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_aEventSinkHelpers != null)) {
@@ -186,8 +189,10 @@ internal sealed partial class __Stack_EventProvider : __Stack_Event, System.IDis
             System.Threading.Monitor.Exit(this);
         }
     }
+    }
 
-    public void add_NotesChanged(__Stack_NotesChangedEventHandler value) {
+    public event __Stack_NotesChangedEventHandler NotesChanged {
+    add {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_ConnectionPoint == null)) {
@@ -205,7 +210,7 @@ internal sealed partial class __Stack_EventProvider : __Stack_Event, System.IDis
         }
     }
 
-    public void remove_NotesChanged(__Stack_NotesChangedEventHandler value) {
+    remove {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_aEventSinkHelpers != null)) {
@@ -230,6 +235,7 @@ internal sealed partial class __Stack_EventProvider : __Stack_Event, System.IDis
         finally {
             System.Threading.Monitor.Exit(this);
         }
+    }
     }
 
     /// <summary>
@@ -306,7 +312,8 @@ internal sealed partial class __Targets_EventProvider : __Targets_Event, System.
         this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_TargetChanged(__Targets_TargetChangedEventHandler value) {
+    public event __Targets_TargetChangedEventHandler TargetChanged {
+    add {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_ConnectionPoint == null)) {
@@ -330,7 +337,7 @@ internal sealed partial class __Targets_EventProvider : __Targets_Event, System.
     /// Removes only the first sink holding an equal delegate and releases the connection point once
     /// no sink of either event remains.
     /// </summary>
-    public void remove_TargetChanged(__Targets_TargetChangedEventHandler value) {
+    remove {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_aEventSinkHelpers != null)) {
@@ -358,8 +365,10 @@ internal sealed partial class __Targets_EventProvider : __Targets_Event, System.
             System.Threading.Monitor.Exit(this);
         }
     }
+    }
 
-    public void add_TargetsChanged(__Targets_TargetsChangedEventHandler value) {
+    public event __Targets_TargetsChangedEventHandler TargetsChanged {
+    add {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_ConnectionPoint == null)) {
@@ -377,7 +386,7 @@ internal sealed partial class __Targets_EventProvider : __Targets_Event, System.
         }
     }
 
-    public void remove_TargetsChanged(__Targets_TargetsChangedEventHandler value) {
+    remove {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_aEventSinkHelpers != null)) {
@@ -402,6 +411,7 @@ internal sealed partial class __Targets_EventProvider : __Targets_Event, System.
         finally {
             System.Threading.Monitor.Exit(this);
         }
+    }
     }
 
     public __Targets_EventProvider(object container) {
@@ -472,7 +482,8 @@ internal sealed partial class __YieldSpecifications_EventProvider : __YieldSpeci
         this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_YieldChanged(__YieldSpecifications_YieldChangedEventHandler value) {
+    public event __YieldSpecifications_YieldChangedEventHandler YieldChanged {
+    add {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_ConnectionPoint == null)) {
@@ -495,7 +506,7 @@ internal sealed partial class __YieldSpecifications_EventProvider : __YieldSpeci
     /// <summary>
     /// A handler that was never added, or an empty provider, leaves the state unchanged.
     /// </summary>
-    public void remove_YieldChanged(__YieldSpecifications_YieldChangedEventHandler value) {
+    remove {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_aEventSinkHelpers != null)) {
@@ -523,8 +534,10 @@ internal sealed partial class __YieldSpecifications_EventProvider : __YieldSpeci
             System.Threading.Monitor.Exit(this);
         }
     }
+    }
 
-    public void add_YieldsChanged(__YieldSpecifications_YieldsChangedEventHandler value) {
+    public event __YieldSpecifications_YieldsChangedEventHandler YieldsChanged {
+    add {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_ConnectionPoint == null)) {
@@ -542,7 +555,7 @@ internal sealed partial class __YieldSpecifications_EventProvider : __YieldSpeci
         }
     }
 
-    public void remove_YieldsChanged(__YieldSpecifications_YieldsChangedEventHandler value) {
+    remove {
         System.Threading.Monitor.Enter(this);
         try {
             if ((this.m_aEventSinkHelpers != null)) {
@@ -567,6 +580,7 @@ internal sealed partial class __YieldSpecifications_EventProvider : __YieldSpeci
         finally {
             System.Threading.Monitor.Exit(this);
         }
+    }
     }
 
     public __YieldSpecifications_EventProvider(object container) {
@@ -613,6 +627,126 @@ public sealed class __Design_SinkHelper : __Design {
         this.m_dwCookie = 0;
         this.m_DataChangedDelegate = null;
         this.m_NotesChangedDelegate = null;
+    }
+}
+
+internal sealed partial class __Design_EventProvider : __Design_Event, System.IDisposable {
+        
+    private System.WeakReference m_wkConnectionPointContainer;
+        
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+    private void Init() {
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
+        System.Guid tmpIID = new System.Guid(new byte[] { 46, 187, 140, 244, 233, 24, 53, 75, 172, 253, 113, 106, 83, 81, 95, 214 });
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+        this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+        this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+
+    public event __Design_DataChangedEventHandler DataChanged {
+    add {
+        System.Threading.Monitor.Enter(this);
+        try {
+            if ((this.m_ConnectionPoint == null)) {
+                this.Init();
+            }
+            __Design_SinkHelper tmpSink = new __Design_SinkHelper();
+            int cookie;
+            this.m_ConnectionPoint.Advise(tmpSink, out cookie);
+            tmpSink.m_dwCookie = cookie;
+            tmpSink.m_DataChangedDelegate = ((__Design_DataChangedEventHandler)(System.Delegate.Combine(tmpSink.m_DataChangedDelegate, value)));
+            this.m_aEventSinkHelpers.Add(tmpSink);
+        }
+        finally {
+            System.Threading.Monitor.Exit(this);
+        }
+    }
+
+    remove {
+        System.Threading.Monitor.Enter(this);
+        try {
+            if ((this.m_aEventSinkHelpers != null)) {
+                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int i;
+                for (i = 0; (i < numEventSinkHelpers); i = (i + 1)) {
+                    __Design_SinkHelper tmpSink = ((__Design_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                    if (((tmpSink.m_DataChangedDelegate != null) 
+                                && tmpSink.m_DataChangedDelegate.Equals(value))) {
+                        this.m_aEventSinkHelpers.RemoveAt(i);
+                        this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                        if ((numEventSinkHelpers == 1)) {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        finally {
+            System.Threading.Monitor.Exit(this);
+        }
+    }
+    }
+
+    public event __Design_NotesChangedEventHandler NotesChanged {
+    add {
+        System.Threading.Monitor.Enter(this);
+        try {
+            if ((this.m_ConnectionPoint == null)) {
+                this.Init();
+            }
+            __Design_SinkHelper tmpSink = new __Design_SinkHelper();
+            int cookie;
+            this.m_ConnectionPoint.Advise(tmpSink, out cookie);
+            tmpSink.m_dwCookie = cookie;
+            tmpSink.m_NotesChangedDelegate = ((__Design_NotesChangedEventHandler)(System.Delegate.Combine(tmpSink.m_NotesChangedDelegate, value)));
+            this.m_aEventSinkHelpers.Add(tmpSink);
+        }
+        finally {
+            System.Threading.Monitor.Exit(this);
+        }
+    }
+
+    remove {
+        System.Threading.Monitor.Enter(this);
+        try {
+            if ((this.m_aEventSinkHelpers != null)) {
+                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int i;
+                for (i = 0; (i < numEventSinkHelpers); i = (i + 1)) {
+                    __Design_SinkHelper tmpSink = ((__Design_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                    if (((tmpSink.m_NotesChangedDelegate != null) 
+                                && tmpSink.m_NotesChangedDelegate.Equals(value))) {
+                        this.m_aEventSinkHelpers.RemoveAt(i);
+                        this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                        if ((numEventSinkHelpers == 1)) {
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+        finally {
+            System.Threading.Monitor.Exit(this);
+        }
+    }
+    }
+
+    public __Design_EventProvider(object container) {
+        this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
+    }
+
+    public void Dispose() {
+        typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+        System.GC.SuppressFinalize(this);
     }
 }
 

@@ -303,5 +303,7 @@ namespace NorvaTro.GarriLix {
         public virtual extern void ShowMe();
         [DispId(0x60030065), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void HideMe();
+        public virtual extern event __MachineConfiguration_DataChangedEventHandler DataChanged;
+        public virtual extern event __MachineConfiguration_NotesChangedEventHandler NotesChanged;
     }
 }

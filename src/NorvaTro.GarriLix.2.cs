@@ -52,6 +52,83 @@ namespace NorvaTro.GarriLix
         mclsDifferentArchive,
     }
 
+    [ComImport, Guid("D3457F1B-8359-4A6F-9A12-3B0C10FB04B7"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface _Material
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000D)]
+        void Save();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x6803000B)]
+        bool get_IsBirefringent();
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803000B)]
+        void set_IsBirefringent([Out, In] ref bool p0);
+        [DispId(0x6003000E), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetThermalData([In, Out] ref bool IsValid, [In, Out] ref double PoissonsRatio, [In, Out] ref double LinearExpansionCoefficient, [In, Out] ref double ThermalIndexCoefficient);
+        [DispId(0x6003000F), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void SetThermalData([In, Out] ref bool IsValid, [In, Out] ref double PoissonsRatio, [In, Out] ref double LinearExpansionCoefficient, [In, Out] ref double ThermalIndexCoefficient);
+        [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetProperties([In, Out] ref bool IsValid, [In, Out] ref double PoissonsRatio, [In, Out] ref double LinearExpansionCoefficient, [In, Out] ref double ThermalIndexCoefficient, [In, Out] ref double YoungsModulus, [In, Out] ref double ReferenceStress, [In, Out] ref double ReferenceTemperature, [In, Out] ref double SurfaceEnergy, [In, Out] ref double TaperFactor);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030011)]
+        void SetProperties([In, Out] ref bool IsValid, [In, Out] ref double PoissonsRatio, [In, Out] ref double LinearExpansionCoefficient, [In, Out] ref double ThermalIndexCoefficient, [In, Out] ref double YoungsModulus, [In, Out] ref double ReferenceStress, [In, Out] ref double ReferenceTemperature, [In, Out] ref double SurfaceEnergy, [In, Out] ref double TaperFactor);
+        [DispId(0x60030013), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void SaveAs([In, MarshalAs(UnmanagedType.BStr)] string MaterialName, [In] bool OKToOverwrite = false);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030033)]
+        void GetOpticalConstant([In] double Wavelength, [In, Out] ref double RefractiveIndex, [In, Out] ref double ExtinctionCoefficient);
+        [DispId(0x60030034), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetBirefringentOpticalConstant([In] double Wavelength, [In, Out] ref double RefractiveIndexX, [In, Out] ref double ExtinctionCoefficientX, [In, Out] ref double RefractiveIndexY, [In, Out] ref double ExtinctionCoefficientY, [In, Out] ref double RefractiveIndexZ, [In, Out] ref double ExtinctionCoefficientZ);
+        [DispId(0x60030035), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GetTint([In] double Wavelength, [In, Out] ref double InternalTransmittance);
+        [DispId(0x60030036), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void AddOpticalConstant([In, Out] ref double Wavelength, [In, Out] ref double RefractiveIndex, [In, Out] ref double ExtinctionCoefficient);
+        [DispId(0x60030037), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void AddTint([In, Out] ref double Wavelength, [In, Out] ref double InternalTransmittance);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030038)]
+        void AddBirefringentOpticalConstant([In, Out] ref double Wavelength, [In, Out] ref double RefractiveIndex, [In, Out] ref double ExtinctionCoefficient, [In, Out] ref double RefractiveIndexY, [In, Out] ref double ExtinctionCoefficientY, [In, Out] ref double RefractiveIndexZ, [In, Out] ref double ExtinctionCoefficientZ);
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)]
+        [DispId(0x60030039), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        double[] GetWavelengths();
+        [DispId(0x6003003A), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void DeleteWavelength([In, Out] ref double Wavelength);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003003B)]
+        void DeleteAll();
+        [DispId(0x6003003C), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void TintDeleteAll();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003003D)]
+        void DoMenu([In, Out] ref int ActionId);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003003E)]
+        void ShowMe();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003003F)]
+        void HideMe();
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030004)]
+        SubstrateDataTypePriority get_TintDataMode();
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030004)]
+        void set_TintDataMode([Out, In] ref SubstrateDataTypePriority p0);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x68030003)]
+        double get_TintThickness();
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030003)]
+        void set_TintThickness([Out, In] ref double p0);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030041)]
+        void FillInMissingData();
+        [DispId(0x60030042), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void TintConvertThickness([In] double NewThickness);
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)]
+        [DispId(0x60030043), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        double[] TintGetWavelengths();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030044)]
+        void TintDeleteWavelength([In, Out] ref double Wavelength);
+        [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
+        enumTintType get_TintType();
+        [SpecialName, DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void set_TintType([In, Out] ref enumTintType p0);
+        [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
+        enumRefractiveIndexType get_RefractiveIndexType();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030001), SpecialName]
+        void set_RefractiveIndexType([In, Out] ref enumRefractiveIndexType p0);
+        [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
+        enumExtinctionCoefficientType get_ExtinctionCoefficientType();
+        [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
+        void set_ExtinctionCoefficientType([In, Out] ref enumExtinctionCoefficientType p0);
+    }
+
     /// <summary>
     /// ComImport with extern InternalCall members: the runtime forwards each call to the registered
     /// COM class by its interface slot, and no managed body exists. The DispId values must match
@@ -176,6 +253,39 @@ namespace NorvaTro.GarriLix
         public virtual extern enumExtinctionCoefficientType get_ExtinctionCoefficientType();
         [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         public virtual extern void set_ExtinctionCoefficientType([In, Out] ref enumExtinctionCoefficientType p0);
+        public virtual extern event __Material_DataChangedEventHandler DataChanged;
+        public virtual extern event __Material_DataKChangedEventHandler DataKChanged;
+        public virtual extern event __Material_DataCauchyChangedEventHandler DataCauchyChanged;
+        public virtual extern event __Material_DataKCauchyChangedEventHandler DataKCauchyChanged;
+        public virtual extern event __Material_DataSellmeierChangedEventHandler DataSellmeierChanged;
+        public virtual extern event __Material_DataDrudeChangedEventHandler DataDrudeChanged;
+        public virtual extern event __Material_DataLorentzChangedEventHandler DataLorentzChanged;
+        public virtual extern event __Material_DataDrudeLorentzChangedEventHandler DataDrudeLorentzChanged;
+        public virtual extern event __Material_DataHartmannChangedEventHandler DataHartmannChanged;
+        public virtual extern event __Material_DataRowChangedEventHandler DataRowChanged;
+        public virtual extern event __Material_DataKRowChangedEventHandler DataKRowChanged;
+        public virtual extern event __Material_DataCauchyRowChangedEventHandler DataCauchyRowChanged;
+        public virtual extern event __Material_DataKCauchyRowChangedEventHandler DataKCauchyRowChanged;
+        public virtual extern event __Material_DataSellmeierRowChangedEventHandler DataSellmeierRowChanged;
+        public virtual extern event __Material_DataDrudeRowChangedEventHandler DataDrudeRowChanged;
+        public virtual extern event __Material_DataLorentzRowChangedEventHandler DataLorentzRowChanged;
+        public virtual extern event __Material_DataDrudeLorentzRowChangedEventHandler DataDrudeLorentzRowChanged;
+        public virtual extern event __Material_DataHartmannRowChangedEventHandler DataHartmannRowChanged;
+        public virtual extern event __Material_ThermalDataChangedEventHandler ThermalDataChanged;
+        public virtual extern event __Material_NotesChangedEventHandler NotesChanged;
+        public virtual extern event __Material_NameChangedEventHandler NameChanged;
+        public virtual extern event __Material_MaterialModelChangedEventHandler MaterialModelChanged;
+        public virtual extern event __Material_CauchyLimitsChangedEventHandler CauchyLimitsChanged;
+        public virtual extern event __Material_SellmeierLimitsChangedEventHandler SellmeierLimitsChanged;
+        public virtual extern event __Material_DrudeLimitsChangedEventHandler DrudeLimitsChanged;
+        public virtual extern event __Material_LorentzLimitsChangedEventHandler LorentzLimitsChanged;
+        public virtual extern event __Material_DrudeLorentzLimitsChangedEventHandler DrudeLorentzLimitsChanged;
+        public virtual extern event __Material_HartmannLimitsChangedEventHandler HartmannLimitsChanged;
+        public virtual extern event __Material_KExpChangedEventHandler KExpChanged;
+        public virtual extern event __Material_LorentzDChangedEventHandler LorentzDChanged;
+        public virtual extern event __Material_DataTintChangedEventHandler DataTintChanged;
+        public virtual extern event __Material_DataTintRowChangedEventHandler DataTintRowChanged;
+        public virtual extern event __Material_TintThicknessChangedEventHandler TintThicknessChanged;
     }
 
     /// <summary>
@@ -277,6 +387,8 @@ namespace NorvaTro.GarriLix
         /// </summary>
         [DispId(0x6003001C), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void GetDeletedMaterials([Out, In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)] ref string[] DeletedMaterials);
+        public virtual extern event __Materials_MaterialsChangedEventHandler MaterialsChanged;
+        public virtual extern event __Materials_SubstratesChangedEventHandler SubstratesChanged;
     }
 
     /// <summary>

@@ -368,5 +368,9 @@ namespace NorvaTro.GarriLix
     [DispId(1610809383)]
     [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)]
     public virtual extern string[] GetObserverNames();
+
+    public virtual extern event __YieldSpecifications_YieldChangedEventHandler YieldChanged;
+
+    public virtual extern event __YieldSpecifications_YieldsChangedEventHandler YieldsChanged;
   }
 }

@@ -223,6 +223,111 @@ namespace NorvaTro.GarriLix
     [ComVisible(false)]
     public delegate void __MachineConfiguration_NotesChangedEventHandler();
 
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("FE0A501D-A982-40FC-89F6-8D8E58BFA2F5")]
+    public interface __Material
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(1)]
+        void DataChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(2)]
+        void DataKChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(3)]
+        void DataCauchyChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(4)]
+        void DataKCauchyChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(5)]
+        void DataSellmeierChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(6)]
+        void DataDrudeChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(7)]
+        void DataLorentzChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(8)]
+        void DataDrudeLorentzChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(9)]
+        void DataHartmannChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(10)]
+        void DataRowChanged([In, Out] ref int Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(11)]
+        void DataKRowChanged([In, Out] ref int Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(12)]
+        void DataCauchyRowChanged([In, Out] ref int Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(13)]
+        void DataKCauchyRowChanged([In, Out] ref int Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(14)]
+        void DataSellmeierRowChanged([In, Out] ref int Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(15)]
+        void DataDrudeRowChanged([In, Out] ref int Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(16)]
+        void DataLorentzRowChanged([In, Out] ref int Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(17)]
+        void DataDrudeLorentzRowChanged([In, Out] ref int Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(18)]
+        void DataHartmannRowChanged([In, Out] ref int Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(19)]
+        void ThermalDataChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(20)]
+        void NotesChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(21)]
+        void NameChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(22)]
+        void MaterialModelChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(23)]
+        void CauchyLimitsChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(24)]
+        void SellmeierLimitsChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(25)]
+        void DrudeLimitsChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(26)]
+        void LorentzLimitsChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(27)]
+        void DrudeLorentzLimitsChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(28)]
+        void HartmannLimitsChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(29)]
+        void KExpChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(30)]
+        void LorentzDChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(31)]
+        void DataTintChanged();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(32)]
+        void DataTintRowChanged([In, Out] ref int Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(33)]
+        void TintThicknessChanged();
+    }
+
     [ComVisible(false)]
     public delegate void __Material_CauchyLimitsChangedEventHandler();
 

@@ -16,11 +16,14 @@ namespace NorvaTro.GarriLix{
         /// scripted calls to the wrong member, or to none.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027156)]
-        public virtual extern ThicknessType ThicknessPriority { [System.Runtime.InteropServices.DispIdAttribute(1745027156)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027156)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern ThicknessType get_ThicknessPriority();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027156)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_ThicknessPriority([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref ThicknessType p0);
         
         /// <summary>
         /// InternalCall with extern means there is no managed code to step into. Any failure comes
@@ -257,275 +260,376 @@ namespace NorvaTro.GarriLix{
         /// This power is a double. The conjugate gradient and quasi-Newton powers are ints.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027138)]
-        public virtual extern double MeritFunctionPower { [System.Runtime.InteropServices.DispIdAttribute(1745027138)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027138)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_MeritFunctionPower();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027138)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_MeritFunctionPower([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         /// <summary>
         /// This is a double, paired with UpperThicknessLimit.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027137)]
-        public virtual extern double LowerThicknessLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027137)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027137)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_LowerThicknessLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027137)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_LowerThicknessLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         /// <summary>
         /// This is a double, paired with LowerThicknessLimit.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027136)]
-        public virtual extern double UpperThicknessLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027136)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027136)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_UpperThicknessLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027136)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_UpperThicknessLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027135)]
-        public virtual extern double StartingThicknessIncrement { [System.Runtime.InteropServices.DispIdAttribute(1745027135)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027135)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_StartingThicknessIncrement();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027135)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_StartingThicknessIncrement([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027134)]
-        public virtual extern double OptimacMeritFunctionLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027134)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027134)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_OptimacMeritFunctionLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027134)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_OptimacMeritFunctionLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027133)]
-        public virtual extern double SimplexMeritFunctionLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027133)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027133)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_SimplexMeritFunctionLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027133)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_SimplexMeritFunctionLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027132)]
-        public virtual extern double AnnealingMeritFunctionLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027132)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027132)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_AnnealingMeritFunctionLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027132)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_AnnealingMeritFunctionLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027131)]
-        public virtual extern int SimplexNumberOfIterations { [System.Runtime.InteropServices.DispIdAttribute(1745027131)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027131)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_SimplexNumberOfIterations();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027131)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_SimplexNumberOfIterations([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027130)]
-        public virtual extern double MinimumImprovementForPlot { [System.Runtime.InteropServices.DispIdAttribute(1745027130)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027130)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_MinimumImprovementForPlot();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027130)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_MinimumImprovementForPlot([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027129)]
-        public virtual extern double SynthesisStep { [System.Runtime.InteropServices.DispIdAttribute(1745027129)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027129)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_SynthesisStep();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027129)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_SynthesisStep([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027128)]
-        public virtual extern double SynthesisParameter { [System.Runtime.InteropServices.DispIdAttribute(1745027128)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027128)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_SynthesisParameter();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027128)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_SynthesisParameter([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027127)]
-        public virtual extern double InitialSearchStep { [System.Runtime.InteropServices.DispIdAttribute(1745027127)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027127)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_InitialSearchStep();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027127)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_InitialSearchStep([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027126)]
-        public virtual extern double InitialSearchWidth { [System.Runtime.InteropServices.DispIdAttribute(1745027126)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027126)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_InitialSearchWidth();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027126)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_InitialSearchWidth([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027125)]
-        public virtual extern int NumberOfSynthesisCycles { [System.Runtime.InteropServices.DispIdAttribute(1745027125)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027125)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_NumberOfSynthesisCycles();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027125)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_NumberOfSynthesisCycles([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027124)]
-        public virtual extern int MaximumNumberOfLayers { [System.Runtime.InteropServices.DispIdAttribute(1745027124)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027124)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_MaximumNumberOfLayers();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027124)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_MaximumNumberOfLayers([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027123)]
-        public virtual extern int OptimacNumberOfIterations { [System.Runtime.InteropServices.DispIdAttribute(1745027123)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027123)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_OptimacNumberOfIterations();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027123)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_OptimacNumberOfIterations([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// This is a double, paired with FinalStandardDeviation.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027122)]
-        public virtual extern double InitialStandardDeviation { [System.Runtime.InteropServices.DispIdAttribute(1745027122)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027122)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_InitialStandardDeviation();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027122)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_InitialStandardDeviation([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027121)]
-        public virtual extern double FinalStandardDeviation { [System.Runtime.InteropServices.DispIdAttribute(1745027121)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027121)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_FinalStandardDeviation();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027121)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_FinalStandardDeviation([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027120)]
-        public virtual extern double InitialDensityStandardDeviation { [System.Runtime.InteropServices.DispIdAttribute(1745027120)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027120)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_InitialDensityStandardDeviation();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027120)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_InitialDensityStandardDeviation([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027119)]
-        public virtual extern double FinalDensityStandardDeviation { [System.Runtime.InteropServices.DispIdAttribute(1745027119)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027119)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_FinalDensityStandardDeviation();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027119)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_FinalDensityStandardDeviation([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027118)]
-        public virtual extern int AnnealingChanges { [System.Runtime.InteropServices.DispIdAttribute(1745027118)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027118)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_AnnealingChanges();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027118)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_AnnealingChanges([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027117)]
-        public virtual extern int AnnealingDensityChanges { [System.Runtime.InteropServices.DispIdAttribute(1745027117)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027117)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_AnnealingDensityChanges();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027117)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_AnnealingDensityChanges([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// This is a double, paired with FinalTemperature.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
-        public virtual extern double InitialTemperature { [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_InitialTemperature();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_InitialTemperature([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
-        public virtual extern double FinalTemperature { [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_FinalTemperature();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_FinalTemperature([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         /// <summary>
         /// The seed is an int sent to the COM side. Using the same seed only repeats a run if the
         /// COM object seeds from it.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
-        public virtual extern int RandomNumberSeed { [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_RandomNumberSeed();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_RandomNumberSeed([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
-        public virtual extern int AnnealNumberOfIterations { [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_AnnealNumberOfIterations();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_AnnealNumberOfIterations([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// This is a double, paired with LowerDensityLimit.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
-        public virtual extern double UpperDensityLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_UpperDensityLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_UpperDensityLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         /// <summary>
         /// This is a double, paired with UpperDensityLimit.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
-        public virtual extern double LowerDensityLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_LowerDensityLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_LowerDensityLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
-        public virtual extern double StartingDensityIncrement { [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_StartingDensityIncrement();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_StartingDensityIncrement([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         /// <summary>
         /// This is exposed as an int, not a bool.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
-        public virtual extern int CommonScaling { [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_CommonScaling();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_CommonScaling([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// This is a raw int with no enum, so only values the COM side recognises take effect.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
-        public virtual extern int SimplexRefineMode { [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_SimplexRefineMode();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_SimplexRefineMode([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
-        public virtual extern int SimplexRecycleInterval { [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_SimplexRecycleInterval();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_SimplexRecycleInterval([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// This is exposed as an int rather than a bool, so script callers exchange whole numbers.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027106)]
-        public virtual extern int UseCustomMeritFunction { [System.Runtime.InteropServices.DispIdAttribute(1745027106)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027106)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_UseCustomMeritFunction();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027106)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_UseCustomMeritFunction([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
-        public virtual extern string CustomMeritFunctionFilename { [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
+        public virtual extern string get_CustomMeritFunctionFilename();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_CustomMeritFunctionFilename([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809488)]
@@ -538,141 +642,195 @@ namespace NorvaTro.GarriLix{
         public virtual extern object SetSynthesisMaterials([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_BSTR)] ref string[] NewNames);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
-        public virtual extern int ConjugateGradientMaximumIterations { [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_ConjugateGradientMaximumIterations();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_ConjugateGradientMaximumIterations([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
-        public virtual extern int ConjugateGradientTerminationMatchCount { [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_ConjugateGradientTerminationMatchCount();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_ConjugateGradientTerminationMatchCount([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
-        public virtual extern double ConjugateGradientMinimumImprovementForPlot { [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_ConjugateGradientMinimumImprovementForPlot();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_ConjugateGradientMinimumImprovementForPlot([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
-        public virtual extern double ConjugateGradientMeritFunctionLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_ConjugateGradientMeritFunctionLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_ConjugateGradientMeritFunctionLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         /// <summary>
         /// This power is an int, while MeritFunctionPower is a double. Values crossing between the
         /// two lose any fraction.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
-        public virtual extern int ConjugateGradientMeritFunctionPower { [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_ConjugateGradientMeritFunctionPower();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_ConjugateGradientMeritFunctionPower([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
-        public virtual extern int QuasiNewtonMaximumIterations { [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_QuasiNewtonMaximumIterations();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_QuasiNewtonMaximumIterations([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
-        public virtual extern int QuasiNewtonRecycleInterval { [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_QuasiNewtonRecycleInterval();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_QuasiNewtonRecycleInterval([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027097)]
-        public virtual extern int QuasiNewtonTerminationMatchCount { [System.Runtime.InteropServices.DispIdAttribute(1745027097)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027097)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_QuasiNewtonTerminationMatchCount();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027097)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_QuasiNewtonTerminationMatchCount([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027096)]
-        public virtual extern double QuasiNewtonMinimumImprovementForPlot { [System.Runtime.InteropServices.DispIdAttribute(1745027096)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027096)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_QuasiNewtonMinimumImprovementForPlot();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027096)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_QuasiNewtonMinimumImprovementForPlot([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027095)]
-        public virtual extern double QuasiNewtonMeritFunctionLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027095)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027095)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_QuasiNewtonMeritFunctionLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027095)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_QuasiNewtonMeritFunctionLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         /// <summary>
         /// This is an int like the conjugate gradient power, unlike the double MeritFunctionPower.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027094)]
-        public virtual extern int QuasiNewtonMeritFunctionPower { [System.Runtime.InteropServices.DispIdAttribute(1745027094)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027094)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_QuasiNewtonMeritFunctionPower();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027094)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_QuasiNewtonMeritFunctionPower([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// The member name is spelled as shown, and late-bound callers find it by that name or by
         /// its DispId. Renaming it breaks them.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027093)]
-        public virtual extern int NeedleNumberOIterations { [System.Runtime.InteropServices.DispIdAttribute(1745027093)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027093)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_NeedleNumberOIterations();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027093)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_NeedleNumberOIterations([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027092)]
-        public virtual extern int NeedleMaximumNumberOfNeedlesToAdd { [System.Runtime.InteropServices.DispIdAttribute(1745027092)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027092)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_NeedleMaximumNumberOfNeedlesToAdd();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027092)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_NeedleMaximumNumberOfNeedlesToAdd([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027091)]
-        public virtual extern double NeedleCompactThickness { [System.Runtime.InteropServices.DispIdAttribute(1745027091)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027091)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_NeedleCompactThickness();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027091)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_NeedleCompactThickness([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027090)]
-        public virtual extern int NeedleCompactInterval { [System.Runtime.InteropServices.DispIdAttribute(1745027090)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027090)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_NeedleCompactInterval();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027090)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_NeedleCompactInterval([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027089)]
-        public virtual extern double NeedleMinimumNewThickness { [System.Runtime.InteropServices.DispIdAttribute(1745027089)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027089)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_NeedleMinimumNewThickness();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027089)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_NeedleMinimumNewThickness([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
-        public virtual extern double NeedleMinimumImprovementRatio { [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_NeedleMinimumImprovementRatio();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_NeedleMinimumImprovementRatio([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
-        public virtual extern double NeedleMeritFunctionLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_NeedleMeritFunctionLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_NeedleMeritFunctionLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809490)]
@@ -699,113 +857,266 @@ namespace NorvaTro.GarriLix{
         public virtual extern void SetMediumType([System.Runtime.InteropServices.InAttribute()] int LayerNumber, [System.Runtime.InteropServices.InAttribute()] int MediumType);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
-        public virtual extern int DEMaximumNumberOfGenerations { [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_DEMaximumNumberOfGenerations();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DEMaximumNumberOfGenerations([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// This is a raw int with no enum, so only values the COM side recognises take effect.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
-        public virtual extern int DEStrategy { [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_DEStrategy();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DEStrategy([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
-        public virtual extern double DECrossover { [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_DECrossover();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DECrossover([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
-        public virtual extern double DEF { [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_DEF();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DEF([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
-        public virtual extern int DENumberOfTrials { [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_DENumberOfTrials();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DENumberOfTrials([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// This is exposed as an int.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
-        public virtual extern int DERegenerate { [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_DERegenerate();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DERegenerate([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// This is an int, paired with DEMaximumPopulationSize.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
-        public virtual extern int DEMinimumPopulationSize { [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_DEMinimumPopulationSize();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DEMinimumPopulationSize([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// This is an int, paired with DEMinimumPopulationSize.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
-        public virtual extern int DEMaximumPopulationSize { [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_DEMaximumPopulationSize();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DEMaximumPopulationSize([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
-        public virtual extern int DEPopulationScaleFactor { [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_DEPopulationScaleFactor();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DEPopulationScaleFactor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// The member name is spelled as shown, and late-bound callers find it by that name or by
         /// its DispId. Renaming it breaks them.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
-        public virtual extern int DEThicknesssPopulationRange { [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_DEThicknesssPopulationRange();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DEThicknesssPopulationRange([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
         /// This is an int, so ranges are whole numbers.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
-        public virtual extern int DEIndexPopulationRange { [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_DEIndexPopulationRange();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DEIndexPopulationRange([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
-        public virtual extern double DEMeritFunctionLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_DEMeritFunctionLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        set; }
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DEMeritFunctionLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
-        public virtual extern double DEMeritFunctionRangeLimit { [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        get; [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern double get_DEMeritFunctionRangeLimit();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_DEMeritFunctionRangeLimit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027152)]
+        public virtual extern string Notes { [System.Runtime.InteropServices.DispIdAttribute(1745027152)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        get; [System.Runtime.InteropServices.DispIdAttribute(1745027152)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027150)]
+        public virtual extern ColorParameters ColorParameters { [System.Runtime.InteropServices.DispIdAttribute(1745027150)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        get; }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809443)]
+        public virtual extern void GetLock([System.Runtime.InteropServices.InAttribute()] int LayerNumber, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool IsLocked);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809444)]
+        public virtual extern void SetLock([System.Runtime.InteropServices.InAttribute()] int LayerNumber, [System.Runtime.InteropServices.InAttribute()] bool IsLocked);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027149)]
+        public virtual extern double ReferenceWavelength { [System.Runtime.InteropServices.DispIdAttribute(1745027149)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027148)]
+        public virtual extern int NumberOfLayers { [System.Runtime.InteropServices.DispIdAttribute(1745027148)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027147)]
+        public virtual extern XAxisDesignParameters XAxisParameters { [System.Runtime.InteropServices.DispIdAttribute(1745027147)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027146)]
+        public virtual extern YAxisDesignParameters YAxisParameters { [System.Runtime.InteropServices.DispIdAttribute(1745027146)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027145)]
+        public virtual extern string MediumName { [System.Runtime.InteropServices.DispIdAttribute(1745027145)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        get; [System.Runtime.InteropServices.DispIdAttribute(1745027145)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027144)]
+        public virtual extern string SubstrateName { [System.Runtime.InteropServices.DispIdAttribute(1745027144)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        get; [System.Runtime.InteropServices.DispIdAttribute(1745027144)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027143)]
+        public virtual extern DesignLoadStatus LoadStatus { [System.Runtime.InteropServices.DispIdAttribute(1745027143)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027142)]
+        public virtual extern string OldMaterialsFolder { [System.Runtime.InteropServices.DispIdAttribute(1745027142)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027141)]
+        public virtual extern Targets Targets { [System.Runtime.InteropServices.DispIdAttribute(1745027141)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027140)]
+        public virtual extern Analysis Analysis { [System.Runtime.InteropServices.DispIdAttribute(1745027140)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027139)]
+        public virtual extern string Name { [System.Runtime.InteropServices.DispIdAttribute(1745027139)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027138)]
+        public virtual extern string FileName { [System.Runtime.InteropServices.DispIdAttribute(1745027138)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
+        public virtual extern Bags Bags { [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1745027220)]
+        public virtual extern YieldSpecifications YieldSpecifications { [System.Runtime.InteropServices.DispIdAttribute(1745027220)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        get; }
+        
+        public virtual extern event __Design_DataChangedEventHandler DataChanged;
+        
+        public virtual extern event __Design_NotesChangedEventHandler NotesChanged;
     }
 }

@@ -375,5 +375,9 @@ namespace NorvaTro.GarriLix
         [DispId(1610809421)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void UpdateMachineConfiguration([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Filename);
+
+        public virtual extern event __Runsheet_DataChangedEventHandler DataChanged;
+
+        public virtual extern event __Runsheet_NotesChangedEventHandler NotesChanged;
     }
 }

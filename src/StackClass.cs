@@ -510,5 +510,11 @@ namespace NorvaTro.GarriLix {
 
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027072)]
         public virtual extern void set_DEMeritFunctionRangeLimit([In, Out] ref double p0);
+
+        public virtual extern event __Stack_StackParametersChangedEventHandler StackParametersChanged;
+
+        public virtual extern event __Stack_StackChangedEventHandler StackChanged;
+
+        public virtual extern event __Stack_NotesChangedEventHandler NotesChanged;
     }
 }

@@ -144,5 +144,7 @@ namespace NorvaTro.GarriLix
         [DispId(0x6007002c)]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)]
         public virtual extern string[] GetObserverNames();
+        public virtual extern event __Targets_TargetChangedEventHandler TargetChanged;
+        public virtual extern event __Targets_TargetsChangedEventHandler TargetsChanged;
     }
 }

@@ -94,7 +94,8 @@ namespace NorvaTro.GarriLix {
         /// Each call advises a new helper, even for a handler that is already registered. Adding
         /// the same handler twice gives two connections and two calls per event.
         /// </summary>
-        public void add_DataChanged(__YAxisStackParameters_DataChangedEventHandler h) {
+        public event __YAxisStackParameters_DataChangedEventHandler DataChanged {
+        add {
             lock (this) {
                 // A null here means either the first registration or that the last one was
                 // removed. Both cases need a new connection point.
@@ -109,7 +110,7 @@ namespace NorvaTro.GarriLix {
                 tempSinkHelper.m_dwCookie = tempCookie;
                 // The delegate is assigned only after the cookie is stored. The helper is
                 // therefore fully set up before any later remove can find it.
-                tempSinkHelper.m_DataChangedDelegate = h;
+                tempSinkHelper.m_DataChangedDelegate = value;
                 // The list is the only record of cookies. A helper left out of it could never be
                 // unadvised by this provider.
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -118,9 +119,9 @@ namespace NorvaTro.GarriLix {
         
         /// <summary>
         /// This removes at most one registration per call: the first helper whose delegate equals
-        /// h. A null or unknown h matches nothing and changes nothing.
+        /// value. A null or unknown value matches nothing and changes nothing.
         /// </summary>
-        public void remove_DataChanged(__YAxisStackParameters_DataChangedEventHandler h) {
+        remove {
             lock (this) {
                 // A null list means nothing is registered, so the call returns without touching
                 // COM.
@@ -133,7 +134,7 @@ namespace NorvaTro.GarriLix {
                         // Delegate equality compares target and method. A different delegate
                         // instance wrapping the same method on the same object also matches.
                         if ((((tempSinkHelper.m_DataChangedDelegate != null) 
-                                    && tempSinkHelper.m_DataChangedDelegate.Equals(h)) 
+                                    && tempSinkHelper.m_DataChangedDelegate.Equals(value)) 
                                     == true)) {
                             // The helper leaves the list before Unadvise. If Unadvise throws, the
                             // list no longer points at the stale entry.
@@ -160,6 +161,7 @@ namespace NorvaTro.GarriLix {
                 }
             }
         }
+        }
         
         /// <summary>
         /// The cast runs here, so a container without IConnectionPointContainer fails with
@@ -174,7 +176,7 @@ namespace NorvaTro.GarriLix {
         /// run a second time when the object is collected.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         
@@ -262,7 +264,8 @@ namespace NorvaTro.GarriLix {
         /// Each add still makes one helper and one Advise. The helper list and the connection point
         /// are shared with NotesChanged registrations.
         /// </summary>
-        public void add_DataChanged(__Simulator_DataChangedEventHandler h) {
+        public event __Simulator_DataChangedEventHandler DataChanged {
+        add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -271,7 +274,7 @@ namespace NorvaTro.GarriLix {
                 int tempCookie = 0;
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
-                tempSinkHelper.m_DataChangedDelegate = h;
+                tempSinkHelper.m_DataChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
@@ -280,14 +283,14 @@ namespace NorvaTro.GarriLix {
         /// Only helpers whose DataChanged delegate matches are candidates. A NotesChanged helper is
         /// never removed by this call.
         /// </summary>
-        public void remove_DataChanged(__Simulator_DataChangedEventHandler h) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int tempCount = this.m_aEventSinkHelpers.Count;
                     for (int tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
                         __Simulator_SinkHelper tempSinkHelper = ((__Simulator_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if ((((tempSinkHelper.m_DataChangedDelegate != null) 
-                                    && tempSinkHelper.m_DataChangedDelegate.Equals(h)) 
+                                    && tempSinkHelper.m_DataChangedDelegate.Equals(value)) 
                                     == true)) {
                             this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -308,11 +311,13 @@ namespace NorvaTro.GarriLix {
                 }
             }
         }
+        }
         
         /// <summary>
         /// This mirrors add_DataChanged. Only the notes delegate is set on the new helper.
         /// </summary>
-        public void add_NotesChanged(__Simulator_NotesChangedEventHandler h) {
+        public event __Simulator_NotesChangedEventHandler NotesChanged {
+        add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -321,7 +326,7 @@ namespace NorvaTro.GarriLix {
                 int tempCookie = 0;
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
-                tempSinkHelper.m_NotesChangedDelegate = h;
+                tempSinkHelper.m_NotesChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
@@ -330,14 +335,14 @@ namespace NorvaTro.GarriLix {
         /// This mirrors remove_DataChanged, matching on the notes delegate only. Removing the last
         /// helper of either kind releases the shared connection point.
         /// </summary>
-        public void remove_NotesChanged(__Simulator_NotesChangedEventHandler h) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int tempCount = this.m_aEventSinkHelpers.Count;
                     for (int tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
                         __Simulator_SinkHelper tempSinkHelper = ((__Simulator_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if ((((tempSinkHelper.m_NotesChangedDelegate != null) 
-                                    && tempSinkHelper.m_NotesChangedDelegate.Equals(h)) 
+                                    && tempSinkHelper.m_NotesChangedDelegate.Equals(value)) 
                                     == true)) {
                             this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -355,6 +360,7 @@ namespace NorvaTro.GarriLix {
                 }
             }
         }
+        }
         
         /// <summary>
         /// The container is cast at construction, as in the other providers. An object without a
@@ -368,7 +374,7 @@ namespace NorvaTro.GarriLix {
         /// The same cleanup-once pattern as the other providers applies.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         
@@ -448,7 +454,8 @@ namespace NorvaTro.GarriLix {
         /// This creates one helper and one connection per call, sharing the list with NotesChanged
         /// registrations.
         /// </summary>
-        public void add_DataChanged(__MachineConfiguration_DataChangedEventHandler h) {
+        public event __MachineConfiguration_DataChangedEventHandler DataChanged {
+        add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -457,7 +464,7 @@ namespace NorvaTro.GarriLix {
                 int tempCookie = 0;
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
-                tempSinkHelper.m_DataChangedDelegate = h;
+                tempSinkHelper.m_DataChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
@@ -466,14 +473,14 @@ namespace NorvaTro.GarriLix {
         /// This removes the first helper with an equal DataChanged delegate. It releases the
         /// connection point only when that helper was the last of either event.
         /// </summary>
-        public void remove_DataChanged(__MachineConfiguration_DataChangedEventHandler h) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int tempCount = this.m_aEventSinkHelpers.Count;
                     for (int tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
                         __MachineConfiguration_SinkHelper tempSinkHelper = ((__MachineConfiguration_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if ((((tempSinkHelper.m_DataChangedDelegate != null) 
-                                    && tempSinkHelper.m_DataChangedDelegate.Equals(h)) 
+                                    && tempSinkHelper.m_DataChangedDelegate.Equals(value)) 
                                     == true)) {
                             this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -491,11 +498,13 @@ namespace NorvaTro.GarriLix {
                 }
             }
         }
+        }
         
         /// <summary>
         /// This mirrors add_DataChanged and sets only the notes delegate.
         /// </summary>
-        public void add_NotesChanged(__MachineConfiguration_NotesChangedEventHandler h) {
+        public event __MachineConfiguration_NotesChangedEventHandler NotesChanged {
+        add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -504,7 +513,7 @@ namespace NorvaTro.GarriLix {
                 int tempCookie = 0;
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
-                tempSinkHelper.m_NotesChangedDelegate = h;
+                tempSinkHelper.m_NotesChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
@@ -512,14 +521,14 @@ namespace NorvaTro.GarriLix {
         /// <summary>
         /// This mirrors remove_DataChanged, matching on the notes delegate.
         /// </summary>
-        public void remove_NotesChanged(__MachineConfiguration_NotesChangedEventHandler h) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int tempCount = this.m_aEventSinkHelpers.Count;
                     for (int tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
                         __MachineConfiguration_SinkHelper tempSinkHelper = ((__MachineConfiguration_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if ((((tempSinkHelper.m_NotesChangedDelegate != null) 
-                                    && tempSinkHelper.m_NotesChangedDelegate.Equals(h)) 
+                                    && tempSinkHelper.m_NotesChangedDelegate.Equals(value)) 
                                     == true)) {
                             this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -537,13 +546,14 @@ namespace NorvaTro.GarriLix {
                 }
             }
         }
+        }
         
         public __MachineConfiguration_EventProvider(object container) {
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container)), false);
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         
@@ -657,7 +667,8 @@ namespace NorvaTro.GarriLix {
         /// This creates one helper per call. Five handlers on five different events mean five
         /// separate connections on the same point.
         /// </summary>
-        public void add_DataChanged(__Substrate_DataChangedEventHandler h) {
+        public event __Substrate_DataChangedEventHandler DataChanged {
+        add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -666,7 +677,7 @@ namespace NorvaTro.GarriLix {
                 int tempCookie = 0;
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
-                tempSinkHelper.m_DataChangedDelegate = h;
+                tempSinkHelper.m_DataChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
@@ -675,14 +686,14 @@ namespace NorvaTro.GarriLix {
         /// Only the DataChanged delegate is compared. Helpers registered for the other four events
         /// are skipped even if they hold the same target and method.
         /// </summary>
-        public void remove_DataChanged(__Substrate_DataChangedEventHandler h) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int tempCount = this.m_aEventSinkHelpers.Count;
                     for (int tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
                         __Substrate_SinkHelper tempSinkHelper = ((__Substrate_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if ((((tempSinkHelper.m_DataChangedDelegate != null) 
-                                    && tempSinkHelper.m_DataChangedDelegate.Equals(h)) 
+                                    && tempSinkHelper.m_DataChangedDelegate.Equals(value)) 
                                     == true)) {
                             this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -702,12 +713,14 @@ namespace NorvaTro.GarriLix {
                 }
             }
         }
+        }
         
         /// <summary>
         /// This mirrors add_DataChanged and sets only the data-row delegate, whose signature
         /// carries the ref Id.
         /// </summary>
-        public void add_DataRowChanged(__Substrate_DataRowChangedEventHandler h) {
+        public event __Substrate_DataRowChangedEventHandler DataRowChanged {
+        add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -716,7 +729,7 @@ namespace NorvaTro.GarriLix {
                 int tempCookie = 0;
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
-                tempSinkHelper.m_DataRowChangedDelegate = h;
+                tempSinkHelper.m_DataRowChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
@@ -725,14 +738,14 @@ namespace NorvaTro.GarriLix {
         /// This matches on the data-row delegate only. Otherwise it behaves like
         /// remove_DataChanged, including the shared release rule.
         /// </summary>
-        public void remove_DataRowChanged(__Substrate_DataRowChangedEventHandler h) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int tempCount = this.m_aEventSinkHelpers.Count;
                     for (int tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
                         __Substrate_SinkHelper tempSinkHelper = ((__Substrate_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if ((((tempSinkHelper.m_DataRowChangedDelegate != null) 
-                                    && tempSinkHelper.m_DataRowChangedDelegate.Equals(h)) 
+                                    && tempSinkHelper.m_DataRowChangedDelegate.Equals(value)) 
                                     == true)) {
                             this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -750,11 +763,13 @@ namespace NorvaTro.GarriLix {
                 }
             }
         }
+        }
         
         /// <summary>
         /// This mirrors add_DataChanged for the notes delegate.
         /// </summary>
-        public void add_NotesChanged(__Substrate_NotesChangedEventHandler h) {
+        public event __Substrate_NotesChangedEventHandler NotesChanged {
+        add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -763,7 +778,7 @@ namespace NorvaTro.GarriLix {
                 int tempCookie = 0;
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
-                tempSinkHelper.m_NotesChangedDelegate = h;
+                tempSinkHelper.m_NotesChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
@@ -771,14 +786,14 @@ namespace NorvaTro.GarriLix {
         /// <summary>
         /// This matches on the notes delegate only, with the same release rule.
         /// </summary>
-        public void remove_NotesChanged(__Substrate_NotesChangedEventHandler h) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int tempCount = this.m_aEventSinkHelpers.Count;
                     for (int tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
                         __Substrate_SinkHelper tempSinkHelper = ((__Substrate_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if ((((tempSinkHelper.m_NotesChangedDelegate != null) 
-                                    && tempSinkHelper.m_NotesChangedDelegate.Equals(h)) 
+                                    && tempSinkHelper.m_NotesChangedDelegate.Equals(value)) 
                                     == true)) {
                             this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -796,11 +811,13 @@ namespace NorvaTro.GarriLix {
                 }
             }
         }
+        }
         
         /// <summary>
         /// This mirrors add_DataChanged for the thickness delegate.
         /// </summary>
-        public void add_ThicknessChanged(__Substrate_ThicknessChangedEventHandler h) {
+        public event __Substrate_ThicknessChangedEventHandler ThicknessChanged {
+        add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -809,7 +826,7 @@ namespace NorvaTro.GarriLix {
                 int tempCookie = 0;
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
-                tempSinkHelper.m_ThicknessChangedDelegate = h;
+                tempSinkHelper.m_ThicknessChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
@@ -817,14 +834,14 @@ namespace NorvaTro.GarriLix {
         /// <summary>
         /// This matches on the thickness delegate only, with the same release rule.
         /// </summary>
-        public void remove_ThicknessChanged(__Substrate_ThicknessChangedEventHandler h) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int tempCount = this.m_aEventSinkHelpers.Count;
                     for (int tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
                         __Substrate_SinkHelper tempSinkHelper = ((__Substrate_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if ((((tempSinkHelper.m_ThicknessChangedDelegate != null) 
-                                    && tempSinkHelper.m_ThicknessChangedDelegate.Equals(h)) 
+                                    && tempSinkHelper.m_ThicknessChangedDelegate.Equals(value)) 
                                     == true)) {
                             this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -842,11 +859,13 @@ namespace NorvaTro.GarriLix {
                 }
             }
         }
+        }
         
         /// <summary>
         /// This mirrors add_DataChanged for the name delegate.
         /// </summary>
-        public void add_NameChanged(__Substrate_NameChangedEventHandler h) {
+        public event __Substrate_NameChangedEventHandler NameChanged {
+        add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -855,7 +874,7 @@ namespace NorvaTro.GarriLix {
                 int tempCookie = 0;
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
-                tempSinkHelper.m_NameChangedDelegate = h;
+                tempSinkHelper.m_NameChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
@@ -863,14 +882,14 @@ namespace NorvaTro.GarriLix {
         /// <summary>
         /// This matches on the name delegate only, with the same release rule.
         /// </summary>
-        public void remove_NameChanged(__Substrate_NameChangedEventHandler h) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int tempCount = this.m_aEventSinkHelpers.Count;
                     for (int tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1)) {
                         __Substrate_SinkHelper tempSinkHelper = ((__Substrate_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
                         if ((((tempSinkHelper.m_NameChangedDelegate != null) 
-                                    && tempSinkHelper.m_NameChangedDelegate.Equals(h)) 
+                                    && tempSinkHelper.m_NameChangedDelegate.Equals(value)) 
                                     == true)) {
                             this.m_aEventSinkHelpers.RemoveAt(tempIndex);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -887,6 +906,7 @@ namespace NorvaTro.GarriLix {
                     }
                 }
             }
+        }
         }
         
         /// <summary>
@@ -900,33 +920,9 @@ namespace NorvaTro.GarriLix {
         /// The same cleanup-once pattern as the other providers applies.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         
-    }
-    
-    /// <summary>
-    /// This is a single-event sink like the stack-parameters one. It forwards DataChanged only when
-    /// its delegate has been set.
-    /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public sealed class __YAxisDesignParameters_SinkHelper : __YAxisDesignParameters {
-        public __YAxisDesignParameters_DataChangedEventHandler m_DataChangedDelegate;
-        
-        public int m_dwCookie;
-
-        public void DataChanged() {
-            __YAxisDesignParameters_DataChangedEventHandler tempDelegate = this.m_DataChangedDelegate;
-            if ((tempDelegate != null)) {
-                tempDelegate();
-            }
-        }
-        
-        internal __YAxisDesignParameters_SinkHelper() {
-            this.m_dwCookie = 0;
-            this.m_DataChangedDelegate = null;
-        }
     }
 }

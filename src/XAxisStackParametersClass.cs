@@ -40,5 +40,6 @@ namespace NorvaTro.GarriLix
         [SpecialName]
         [DispId(0x68110001)]
         public virtual extern void set_ConeType([In, Out] ref StackConeType p0);
+        public virtual extern event __XAxisStackParameters_DataChangedEventHandler DataChanged;
     }
 }

@@ -26,7 +26,8 @@ namespace NorvaTro.GarriLix {
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_InvalidMaterialsFolder(__Session_InvalidMaterialsFolderEventHandler value) {
+        public event __Session_InvalidMaterialsFolderEventHandler InvalidMaterialsFolder {
+        add {
             lock (this) {
                 // The connection is opened lazily on the first add, and opened again after the
                 // last remove has closed it.
@@ -42,7 +43,7 @@ namespace NorvaTro.GarriLix {
             }
         }
 
-        public void remove_InvalidMaterialsFolder(__Session_InvalidMaterialsFolderEventHandler value) {
+        remove {
             lock (this) {
                 // Null before any add, and again after the last handler closed the connection.
                 if (m_aEventSinkHelpers == null) return;
@@ -66,6 +67,7 @@ namespace NorvaTro.GarriLix {
                     }
                 }
             }
+        }
         }
 
         public __Session_EventProvider(Object container) {

@@ -72,7 +72,9 @@ namespace NorvaTro.GarriLix
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_InvalidMaterialsFolder(__BraradexSession_InvalidMaterialsFolderEventHandler value)
+		public event __BraradexSession_InvalidMaterialsFolderEventHandler InvalidMaterialsFolder
+		{
+		add
 		{
 			bool lockTaken = false;
 			try
@@ -101,7 +103,7 @@ namespace NorvaTro.GarriLix
 			}
 		}
 
-		public void remove_InvalidMaterialsFolder(__BraradexSession_InvalidMaterialsFolderEventHandler value)
+		remove
 		{
 			bool lockTaken = false;
 			try
@@ -152,6 +154,7 @@ namespace NorvaTro.GarriLix
 				}
 			}
 		}
+		}
 
 		public __BraradexSession_EventProvider(object RCWofConnectionPointContainer)
 		{
@@ -160,7 +163,7 @@ namespace NorvaTro.GarriLix
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -89,7 +89,9 @@ namespace NorvaTro.GarriLix
 		/// Each call adds one sink and one connection, even for a handler that is already
 		/// subscribed.
 		/// </summary>
-		public void add_MaterialsChanged(__Materials_MaterialsChangedEventHandler value)
+		public event __Materials_MaterialsChangedEventHandler MaterialsChanged
+		{
+		add
 		{
 			bool lockTaken = false;
 			try
@@ -115,7 +117,7 @@ namespace NorvaTro.GarriLix
 			}
 		}
 
-		public void remove_MaterialsChanged(__Materials_MaterialsChangedEventHandler value)
+		remove
 		{
 			bool lockTaken = false;
 			try
@@ -168,8 +170,11 @@ namespace NorvaTro.GarriLix
 				}
 			}
 		}
+		}
 
-		public void add_SubstratesChanged(__Materials_SubstratesChangedEventHandler value)
+		public event __Materials_SubstratesChangedEventHandler SubstratesChanged
+		{
+		add
 		{
 			bool lockTaken = false;
 			try
@@ -197,7 +202,7 @@ namespace NorvaTro.GarriLix
 			}
 		}
 
-		public void remove_SubstratesChanged(__Materials_SubstratesChangedEventHandler value)
+		remove
 		{
 			bool lockTaken = false;
 			try
@@ -251,6 +256,7 @@ namespace NorvaTro.GarriLix
 				}
 			}
 		}
+		}
 
 		public __Materials_EventProvider(object RCWofConnectionPointContainer)
 		{
@@ -263,7 +269,7 @@ namespace NorvaTro.GarriLix
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -85,7 +85,9 @@ namespace NorvaTro.GarriLix
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_DataChanged(__Runsheet_DataChangedEventHandler value)
+		public event __Runsheet_DataChangedEventHandler DataChanged
+		{
+		add
 		{
 			bool lockTaken = false;
 			try
@@ -115,7 +117,7 @@ namespace NorvaTro.GarriLix
 			}
 		}
 
-		public void remove_DataChanged(__Runsheet_DataChangedEventHandler value)
+		remove
 		{
 			bool lockTaken = false;
 			try
@@ -170,8 +172,11 @@ namespace NorvaTro.GarriLix
 				}
 			}
 		}
+		}
 
-		public void add_NotesChanged(__Runsheet_NotesChangedEventHandler value)
+		public event __Runsheet_NotesChangedEventHandler NotesChanged
+		{
+		add
 		{
 			bool lockTaken = false;
 			try
@@ -197,7 +202,7 @@ namespace NorvaTro.GarriLix
 			}
 		}
 
-		public void remove_NotesChanged(__Runsheet_NotesChangedEventHandler value)
+		remove
 		{
 			bool lockTaken = false;
 			try
@@ -246,6 +251,7 @@ namespace NorvaTro.GarriLix
 				}
 			}
 		}
+		}
 
 		public __Runsheet_EventProvider(object RCWofConnectionPointContainer)
 		{
@@ -254,7 +260,7 @@ namespace NorvaTro.GarriLix
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

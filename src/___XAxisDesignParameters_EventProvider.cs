@@ -70,7 +70,9 @@ namespace NorvaTro.GarriLix
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_DataChanged(__XAxisDesignParameters_DataChangedEventHandler value)
+		public event __XAxisDesignParameters_DataChangedEventHandler DataChanged
+		{
+		add
 		{
 			bool lockTaken = false;
 			try
@@ -98,7 +100,7 @@ namespace NorvaTro.GarriLix
 			}
 		}
 
-		public void remove_DataChanged(__XAxisDesignParameters_DataChangedEventHandler value)
+		remove
 		{
 			bool lockTaken = false;
 			try
@@ -150,6 +152,7 @@ namespace NorvaTro.GarriLix
 				}
 			}
 		}
+		}
 
 		public __XAxisDesignParameters_EventProvider(object RCWofConnectionPointContainer)
 		{
@@ -160,7 +163,7 @@ namespace NorvaTro.GarriLix
 		{
 			// Runs the cleanup in Finalize, then keeps the garbage collector from running it a
 			// second time.
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -69,7 +69,9 @@ namespace NorvaTro.GarriLix
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_DataChanged(__XAxisStackParameters_DataChangedEventHandler value)
+		public event __XAxisStackParameters_DataChangedEventHandler DataChanged
+		{
+		add
 		{
 			bool lockTaken = false;
 			try
@@ -101,7 +103,7 @@ namespace NorvaTro.GarriLix
 		/// <summary>
 		/// An unknown handler, or no subscriptions at all, leaves everything unchanged.
 		/// </summary>
-		public void remove_DataChanged(__XAxisStackParameters_DataChangedEventHandler value)
+		remove
 		{
 			bool lockTaken = false;
 			try
@@ -152,6 +154,7 @@ namespace NorvaTro.GarriLix
 				}
 			}
 		}
+		}
 
 		public __XAxisStackParameters_EventProvider(object RCWofConnectionPointContainer)
 		{
@@ -161,7 +164,7 @@ namespace NorvaTro.GarriLix
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

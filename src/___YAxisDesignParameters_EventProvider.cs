@@ -75,7 +75,9 @@ namespace NorvaTro.GarriLix
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_DataChanged(__YAxisDesignParameters_DataChangedEventHandler value)
+		public event __YAxisDesignParameters_DataChangedEventHandler DataChanged
+		{
+		add
 		{
 			bool lockTaken = false;
 			try
@@ -103,7 +105,7 @@ namespace NorvaTro.GarriLix
 			}
 		}
 
-		public void remove_DataChanged(__YAxisDesignParameters_DataChangedEventHandler value)
+		remove
 		{
 			bool lockTaken = false;
 			try
@@ -156,6 +158,7 @@ namespace NorvaTro.GarriLix
 				}
 			}
 		}
+		}
 
 		public __YAxisDesignParameters_EventProvider(object RCWofConnectionPointContainer)
 		{
@@ -164,7 +167,7 @@ namespace NorvaTro.GarriLix
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
