@@ -18,7 +18,13 @@ namespace NorvaTro.GarriLix.Tests
                 .Where(type => type.IsInterface && type.GetCustomAttribute<ComEventInterfaceAttribute>() != null)
                 .Select(type => new object[] { type.Name });
 
-        private static Type Named(string name) => typeof(Session).Assembly.GetType("NorvaTro.GarriLix." + name);
+        /// <summary>A server object standing for the named event interface.</summary>
+        private static (Type, object, StandIn) StandInFor(string eventInterface)
+        {
+            Type type = typeof(Session).Assembly.GetType("NorvaTro.GarriLix." + eventInterface);
+            object source = StandIn.Create(type);
+            return (type, source, (StandIn)source);
+        }
 
         /// <summary>Records each call of the handlers it makes: which handler, with which argument.</summary>
         private sealed class Calls
@@ -64,9 +70,7 @@ namespace NorvaTro.GarriLix.Tests
         [MemberData(nameof(EventInterfaces))]
         public void EachEventReachesJustItsOwnHandlersUntilOneIsRemoved(string eventInterface)
         {
-            Type type = Named(eventInterface);
-            object source = StandIn.Create(type);
-            var server = (StandIn)source;
+            (Type type, object source, StandIn server) = StandInFor(eventInterface);
             var calls = new Calls();
             EventInfo[] events = type.GetEvents();
             var removed = new Dictionary<string, Delegate>();
@@ -98,9 +102,7 @@ namespace NorvaTro.GarriLix.Tests
         [MemberData(nameof(EventInterfaces))]
         public void RemovingAHandlerNeverAddedLeavesTheConnectionsAsTheyWere(string eventInterface)
         {
-            Type type = Named(eventInterface);
-            object source = StandIn.Create(type);
-            var server = (StandIn)source;
+            (Type type, object source, StandIn server) = StandInFor(eventInterface);
             var calls = new Calls();
             EventInfo e = type.GetEvents()[0];
 
@@ -134,6 +136,21 @@ namespace NorvaTro.GarriLix.Tests
 
             Assert.Equal(1, dataChanges);
             Assert.Equal(3, changedTarget);
+        }
+
+        [Theory]
+        [MemberData(nameof(EventInterfaces))]
+        public void ReleasingTheObjectUnadvisesEverySink(string eventInterface)
+        {
+            (Type type, object source, StandIn server) = StandInFor(eventInterface);
+            var calls = new Calls();
+            foreach (EventInfo e in type.GetEvents()) e.AddEventHandler(source, calls.Handler(e.EventHandlerType, e.Name));
+
+            server.Release();
+
+            Assert.Equal(0, server.AdvisedSinks);
+            foreach (EventInfo e in type.GetEvents()) server.Raise(e.Name, ArgumentsOf(e));
+            Assert.Empty(calls.Seen);
         }
     }
 }
