@@ -88,10 +88,9 @@ namespace Stubs
         /// </summary>
         public void Raise(string name, params object[] args)
         {
-            Type source = SourceInterfaces().FirstOrDefault(type => type.GetMethod(name) != null)
+            MethodInfo method = SourceInterfaces().Select(type => type.GetMethod(name)).FirstOrDefault(found => found != null)
                 ?? throw new ArgumentException("No source interface of " + _type.Name + " has " + name, nameof(name));
-            if (!_points.TryGetValue(source.GUID, out var point)) return;
-            MethodInfo method = source.GetMethod(name);
+            if (!_points.TryGetValue(method.DeclaringType.GUID, out var point)) return;
             foreach (object sink in point.Sinks.Values.ToArray())
                 method.Invoke(sink, BindingFlags.DoNotWrapExceptions, null, args, null);
         }
@@ -114,8 +113,8 @@ namespace Stubs
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
             Guid iid = riid;
-            Type source = SourceInterfaces().FirstOrDefault(type => type.GUID == iid)
-                ?? throw new COMException("No connection point for " + iid, CONNECT_E_NOCONNECTION);
+            if (!SourceInterfaces().Any(type => type.GUID == iid))
+                throw new COMException("No connection point for " + iid, CONNECT_E_NOCONNECTION);
             if (!_points.TryGetValue(iid, out var point)) _points[iid] = point = new ConnectionPoint(this, iid);
             ppCP = point;
         }
