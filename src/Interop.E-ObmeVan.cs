@@ -52,7 +52,7 @@ namespace NorvaTro.GarriLix
 		InvalidMediumType = unchecked((int)0x80040844),
 		InvalidCoatingDirection = unchecked((int)0x80040845),
 		InvalidSubstrateThickness = unchecked((int)0x80040846),
-		InvalidMedium = unchecked((int)0x80040846),
+		InvalidMedium = unchecked((int)0x80040847),
 	}
 
 	[Guid("B62F57D0-363D-47B2-BB55-101410185D03")]

@@ -14,6 +14,6 @@ namespace NorvaTro.GarriLix
         /// </summary>
         ReferenceNotLoaded = -2147218192,
         ReferenceIndexOutOfRange = -2147218191,
-        CouldNotOpenReference = -2147218191,
+        CouldNotOpenReference = -2147218190,
     }
 }
