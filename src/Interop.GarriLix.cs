@@ -70,10 +70,8 @@ internal sealed partial class __Stack_EventProvider : __Stack_Event, System.IDis
     /// connection point and the sink list together, so both are null or both are set.
     /// </summary>
     private void Init() {
-        System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
         System.Guid tmpIID = new System.Guid(new byte[] { 63, 157, 192, 194, 91, 64, 28, 77, 148, 194, 212, 193, 139, 236, 117, 226 });
-        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-        this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
         this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
@@ -305,10 +303,8 @@ internal sealed partial class __Targets_EventProvider : __Targets_Event, System.
     /// after the last removal.
     /// </summary>
     private void Init() {
-        System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
         System.Guid tmpIID = new System.Guid(new byte[] { 224, 250, 7, 249, 211, 104, 59, 76, 162, 100, 116, 17, 113, 37, 163, 112 });
-        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-        this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
         this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
@@ -475,10 +471,8 @@ internal sealed partial class __YieldSpecifications_EventProvider : __YieldSpeci
     /// The connection point and the sink list are created and dropped together.
     /// </summary>
     private void Init() {
-        System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
         System.Guid tmpIID = new System.Guid(new byte[] { 8, 57, 211, 50, 134, 169, 236, 66, 191, 68, 34, 47, 222, 61, 42, 57 });
-        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-        this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
         this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
@@ -639,10 +633,8 @@ internal sealed partial class __Design_EventProvider : __Design_Event, System.ID
     private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
     private void Init() {
-        System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
         System.Guid tmpIID = new System.Guid(new byte[] { 46, 187, 140, 244, 233, 24, 53, 75, 172, 253, 113, 106, 83, 81, 95, 214 });
-        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-        this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
         this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 

@@ -45,7 +45,6 @@ namespace NorvaTro.GarriLix
 
 		private void Init()
 		{
-			IConnectionPoint rcpOut = null;
 			// These bytes form the interface ID handed to FindConnectionPoint for this event
 			// source.
 			Guid guid = new Guid(new byte[]
@@ -67,8 +66,7 @@ namespace NorvaTro.GarriLix
 				141,
 				12
 			});
-			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out rcpOut);
-			m_ConnectionPoint = (IConnectionPoint)rcpOut;
+			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

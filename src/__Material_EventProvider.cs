@@ -16,11 +16,9 @@ namespace NorvaTro.GarriLix {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             System.Runtime.InteropServices.ComTypes.IConnectionPointContainer pConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target;
-            Guid IID_Material = new Guid(new byte[] {(byte)(0x1d), (byte)(0x50), (byte)(0x0a), (byte)(0xfe), (byte)(0x82), (byte)(0xa9), (byte)(0xfc), (byte)(0x40), (byte)(0x89), (byte)(0xf6), (byte)(0x8d), (byte)(0x8e), (byte)(0x58), (byte)(0xbf), (byte)(0xa2), (byte)(0xf5)});
-            pConnectionPointContainer.FindConnectionPoint(ref IID_Material, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            Guid IID_Material = new Guid(new byte[] {0x1d, 0x50, 0x0a, 0xfe, 0x82, 0xa9, 0xfc, 0x40, 0x89, 0xf6, 0x8d, 0x8e, 0x58, 0xbf, 0xa2, 0xf5});
+            pConnectionPointContainer.FindConnectionPoint(ref IID_Material, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -60,7 +60,6 @@ namespace NorvaTro.GarriLix
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint rcpOut = null;
 			Guid guid = new Guid(new byte[]
 			{
 				225,
@@ -80,8 +79,7 @@ namespace NorvaTro.GarriLix
 				205,
 				104
 			});
-			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out rcpOut);
-			m_ConnectionPoint = (IConnectionPoint)rcpOut;
+			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

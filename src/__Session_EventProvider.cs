@@ -15,14 +15,12 @@ namespace NorvaTro.GarriLix {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             // If the container has already been collected, Target is null and the lookup below
             // fails.
             System.Runtime.InteropServices.ComTypes.IConnectionPointContainer pConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target;
             // IID of the outgoing interface whose connection point the container is asked for.
-            Guid IID_Session = new Guid(new byte[] {(byte)(0x82), (byte)(0x5e), (byte)(0xbb), (byte)(0x31), (byte)(0x72), (byte)(0x70), (byte)(0xf2), (byte)(0x49), (byte)(0xb4), (byte)(0x04), (byte)(0xf1), (byte)(0xd7), (byte)(0x5a), (byte)(0x55), (byte)(0x10), (byte)(0xc3)});
-            pConnectionPointContainer.FindConnectionPoint(ref IID_Session, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            Guid IID_Session = new Guid(new byte[] {0x82, 0x5e, 0xbb, 0x31, 0x72, 0x70, 0xf2, 0x49, 0xb4, 0x04, 0xf1, 0xd7, 0x5a, 0x55, 0x10, 0xc3});
+            pConnectionPointContainer.FindConnectionPoint(ref IID_Session, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 

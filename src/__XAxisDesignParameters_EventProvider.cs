@@ -45,7 +45,6 @@ namespace NorvaTro.GarriLix
 
 		private void Init()
 		{
-			IConnectionPoint rcpOut = null;
 			Guid guid = new Guid(new byte[]
 			{
 				173,
@@ -65,8 +64,7 @@ namespace NorvaTro.GarriLix
 				137,
 				71
 			});
-			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out rcpOut);
-			m_ConnectionPoint = (IConnectionPoint)rcpOut;
+			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -44,7 +44,6 @@ namespace NorvaTro.GarriLix
 
 		private void Init()
 		{
-			IConnectionPoint rcpOut = null;
 			Guid guid = new Guid(new byte[]
 			{
 				40,
@@ -64,8 +63,7 @@ namespace NorvaTro.GarriLix
 				32,
 				247
 			});
-			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out rcpOut);
-			m_ConnectionPoint = (IConnectionPoint)rcpOut;
+			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

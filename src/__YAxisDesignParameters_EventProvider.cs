@@ -50,7 +50,6 @@ namespace NorvaTro.GarriLix
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint rcpOut = null;
 			Guid guid = new Guid(new byte[]
 			{
 				226,
@@ -70,8 +69,7 @@ namespace NorvaTro.GarriLix
 				187,
 				52
 			});
-			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out rcpOut);
-			m_ConnectionPoint = (IConnectionPoint)rcpOut;
+			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
