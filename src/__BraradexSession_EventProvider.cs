@@ -110,16 +110,16 @@ namespace NorvaTro.GarriLix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__BraradexSession_SinkHelper sinkHelper = (__BraradexSession_SinkHelper)m_aEventSinkHelpers[num];
+							__BraradexSession_SinkHelper sinkHelper = (__BraradexSession_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_InvalidMaterialsFolderDelegate == null || !sinkHelper.m_InvalidMaterialsFolderDelegate.Equals(value))
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}
@@ -127,7 +127,7 @@ namespace NorvaTro.GarriLix
 							}
 							else
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count > 1)
 								{

@@ -124,18 +124,18 @@ namespace NorvaTro.GarriLix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__Materials_SinkHelper sinkHelper = (__Materials_SinkHelper)m_aEventSinkHelpers[num];
+							__Materials_SinkHelper sinkHelper = (__Materials_SinkHelper)m_aEventSinkHelpers[index];
 							// Skips SubstratesChanged sinks, whose MaterialsChanged delegate is
 							// null.
 							if (sinkHelper.m_MaterialsChangedDelegate == null || !sinkHelper.m_MaterialsChangedDelegate.Equals(value))
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}
@@ -143,7 +143,7 @@ namespace NorvaTro.GarriLix
 							}
 							else
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// count includes sinks of both events, so the connection point is
 								// released only when no handler of either kind remains.
@@ -209,18 +209,18 @@ namespace NorvaTro.GarriLix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__Materials_SinkHelper sinkHelper = (__Materials_SinkHelper)m_aEventSinkHelpers[num];
+							__Materials_SinkHelper sinkHelper = (__Materials_SinkHelper)m_aEventSinkHelpers[index];
 							// Skips MaterialsChanged sinks. A handler subscribed twice is removed
 							// once per call.
 							if (sinkHelper.m_SubstratesChangedDelegate == null || !sinkHelper.m_SubstratesChangedDelegate.Equals(value))
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}
@@ -228,7 +228,7 @@ namespace NorvaTro.GarriLix
 							}
 							else
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// Example: one MaterialsChanged sink and one SubstratesChanged
 								// sink give a count of 2. Removing one returns here, and removing

@@ -124,17 +124,17 @@ namespace NorvaTro.GarriLix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__Runsheet_SinkHelper sinkHelper = (__Runsheet_SinkHelper)m_aEventSinkHelpers[num];
+							__Runsheet_SinkHelper sinkHelper = (__Runsheet_SinkHelper)m_aEventSinkHelpers[index];
 							// The null check skips NotesChanged sinks in the shared list.
 							if (sinkHelper.m_DataChangedDelegate == null || !sinkHelper.m_DataChangedDelegate.Equals(value))
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}
@@ -142,7 +142,7 @@ namespace NorvaTro.GarriLix
 							}
 							else
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// Example: one DataChanged sink and one NotesChanged sink give a
 								// count of 2, so removing either returns here and the connection
@@ -209,16 +209,16 @@ namespace NorvaTro.GarriLix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__Runsheet_SinkHelper sinkHelper = (__Runsheet_SinkHelper)m_aEventSinkHelpers[num];
+							__Runsheet_SinkHelper sinkHelper = (__Runsheet_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_NotesChangedDelegate == null || !sinkHelper.m_NotesChangedDelegate.Equals(value))
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}
@@ -226,7 +226,7 @@ namespace NorvaTro.GarriLix
 							}
 							else
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count > 1)
 								{

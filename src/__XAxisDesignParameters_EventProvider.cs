@@ -107,17 +107,17 @@ namespace NorvaTro.GarriLix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__XAxisDesignParameters_SinkHelper sinkHelper = (__XAxisDesignParameters_SinkHelper)m_aEventSinkHelpers[num];
+							__XAxisDesignParameters_SinkHelper sinkHelper = (__XAxisDesignParameters_SinkHelper)m_aEventSinkHelpers[index];
 							// Searches in insertion order and stops at the first matching sink.
 							if (sinkHelper.m_DataChangedDelegate == null || !sinkHelper.m_DataChangedDelegate.Equals(value))
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}
@@ -125,7 +125,7 @@ namespace NorvaTro.GarriLix
 							}
 							else
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count > 1)
 								{

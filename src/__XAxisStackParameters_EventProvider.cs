@@ -110,16 +110,16 @@ namespace NorvaTro.GarriLix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__XAxisStackParameters_SinkHelper sinkHelper = (__XAxisStackParameters_SinkHelper)m_aEventSinkHelpers[num];
+							__XAxisStackParameters_SinkHelper sinkHelper = (__XAxisStackParameters_SinkHelper)m_aEventSinkHelpers[index];
 							if (sinkHelper.m_DataChangedDelegate == null || !sinkHelper.m_DataChangedDelegate.Equals(value))
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}
@@ -127,7 +127,7 @@ namespace NorvaTro.GarriLix
 							}
 							else
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// Example: with 3 sinks, count is 3, so after this removal 2 stay
 								// connected and the method returns.

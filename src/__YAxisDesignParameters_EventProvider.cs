@@ -112,18 +112,18 @@ namespace NorvaTro.GarriLix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							__YAxisDesignParameters_SinkHelper sinkHelper = (__YAxisDesignParameters_SinkHelper)m_aEventSinkHelpers[num];
+							__YAxisDesignParameters_SinkHelper sinkHelper = (__YAxisDesignParameters_SinkHelper)m_aEventSinkHelpers[index];
 							// Matches the first sink holding this handler, so a handler added
 							// twice needs two removes.
 							if (sinkHelper.m_DataChangedDelegate == null || !sinkHelper.m_DataChangedDelegate.Equals(value))
 							{
-								num++;
-								if (num >= count)
+								index++;
+								if (index >= count)
 								{
 									break;
 								}
@@ -131,7 +131,7 @@ namespace NorvaTro.GarriLix
 							}
 							else
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// count was read before RemoveAt, so a value above 1 means other
 								// sinks are still connected.
