@@ -100,5 +100,3 @@ namespace NorvaTro.GarriLix {
     }
 
 }
-namespace NorvaTro.GarriLix {
-}
