@@ -21,11 +21,11 @@ namespace NorvaTro.GarriLix
 		/// The string is passed by reference, so a handler may replace it and the new value goes
 		/// back to the caller. With no subscriber the call does nothing.
 		/// </summary>
-		public void InvalidMaterialsFolder(ref string sReference)
+		public void InvalidMaterialsFolder(ref string FolderPath)
 		{
 			if (m_InvalidMaterialsFolderDelegate != null)
 			{
-				m_InvalidMaterialsFolderDelegate(ref sReference);
+				m_InvalidMaterialsFolderDelegate(ref FolderPath);
 				return;
 			}
 		}

@@ -11,14 +11,14 @@ namespace NorvaTro.GarriLix
 		public int m_dwCookie = 0;
 
 		/// <summary>
-		/// A handler may reassign sReference, and the new value returns through ref. With no
+		/// A handler may reassign FolderPath, and the new value returns through ref. With no
 		/// handler, nothing happens.
 		/// </summary>
-		public void InvalidMaterialsFolder(ref string sReference)
+		public void InvalidMaterialsFolder(ref string FolderPath)
 		{
 			if (m_InvalidMaterialsFolderDelegate != null)
 			{
-				m_InvalidMaterialsFolderDelegate(ref sReference);
+				m_InvalidMaterialsFolderDelegate(ref FolderPath);
 				return;
 			}
 		}
