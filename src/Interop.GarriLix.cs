@@ -264,12 +264,12 @@ public sealed class __Targets_SinkHelper : __Targets {
     public int m_dwCookie;
 
     /// <summary>
-    /// pHandle is passed by reference, so any value the handler assigns is what this method leaves
+    /// Index is passed by reference, so any value the handler assigns is what this method leaves
     /// in it.
     /// </summary>
-    public void TargetChanged(ref int pHandle) {
+    public void TargetChanged(ref int Index) {
         if ((this.m_TargetChangedDelegate != null)) {
-            this.m_TargetChangedDelegate(ref pHandle);
+            this.m_TargetChangedDelegate(ref Index);
         }
     }
 
@@ -435,11 +435,11 @@ public sealed class __YieldSpecifications_SinkHelper : __YieldSpecifications {
     public int m_dwCookie;
 
     /// <summary>
-    /// The handler receives pHandle by reference, so its writes remain in the variable passed in.
+    /// The handler receives Index by reference, so its writes remain in the variable passed in.
     /// </summary>
-    public void YieldChanged(ref int pHandle) {
+    public void YieldChanged(ref int Index) {
         if ((this.m_YieldChangedDelegate != null)) {
-            this.m_YieldChangedDelegate(ref pHandle);
+            this.m_YieldChangedDelegate(ref Index);
         }
     }
 

@@ -580,13 +580,13 @@ namespace NorvaTro.GarriLix {
         }
         
         /// <summary>
-        /// Id is passed through by reference, so a value the handler assigns is written back to
+        /// Index is passed through by reference, so a value the handler assigns is written back to
         /// this method's caller.
         /// </summary>
-        public void DataRowChanged(ref int Id) {
+        public void DataRowChanged(ref int Index) {
             __Substrate_DataRowChangedEventHandler tempDelegate = this.m_DataRowChangedDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(ref Id);
+                tempDelegate(ref Index);
             }
         }
         
